@@ -6,8 +6,6 @@ namespace Level35_VS2008_CN
 
     public partial class Form1 : Form
     {
-        private System.ComponentModel.IContainer components = null;
-
         public Form1()
         {
             this.InitializeComponent();
