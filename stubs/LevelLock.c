@@ -10,7 +10,6 @@
  *   3  no registration code set
  *   4  the room structure is not read
  *   5  unknown room name (empty)
- *   6  the card is not a guest card issued with the current registration code
  *   7  sequence number not from 1 to 6
  *   8  the lock type has no such sector
  *   9  wrong sector key
@@ -44,6 +43,7 @@ static struct {
     int lock_type, registered, room_structure;
     unsigned char reg_code[16];
     short sectors[13];
+    struct room ext[MAX_EXT]; /* linked rooms set for the next guest card, by sequence number */
 } encoder;
 
 /* What is issued onto the card; the sectors' data and keys are apart from it. */
@@ -132,6 +132,8 @@ static short issue_guest(unsigned char *address, unsigned char *name, unsigned c
     memcpy(card.option, option, 3);
     memcpy(card.end, end, 12);
     card.ext_amount = ext_amount;
+    for (i = 0; i < ext_amount && i < MAX_EXT; i++) card.ext[i] = encoder.ext[i];
+    memset(encoder.ext, 0, sizeof encoder.ext);
     return 0;
 }
 
@@ -140,10 +142,9 @@ static short set_ext(unsigned char *address, unsigned char *name, unsigned char 
 {
     short error = need(1, name != NULL);
     if (error) return error;
-    if (card.kind != GUEST || memcmp(card.reg_code, encoder.reg_code, 16) != 0) return 6;
     if (sequence < 1 || sequence > MAX_EXT) return 7;
     if (name && name[0] == 0) return 5;
-    set_room(&card.ext[sequence - 1], address, name, suite, start, attr, 5);
+    set_room(&encoder.ext[sequence - 1], address, name, suite, start, attr, 5);
     return 0;
 }
 

@@ -151,18 +151,24 @@ public class CardTests
     }
 
     [Fact]
-    public void LinkedRoomIsAddedAndCountersAdvance()
+    public void LinkedRoomsAreSetThenIssuedWithTheNextCardOnly()
     {
         using (var ui = Registered())
         {
-            Assert.Null(ui.Click("btnIssueGuestCard"));
             ui.Get<CheckedListBox>("clbSuiteExt").SetItemChecked(1, true);
             ui.Get<CheckBox>("chkAirConditionExt").Checked = false;
             Assert.Null(ui.Click("btnSetGuestCardExtData"));
-            Assert.Contains("Extra room 1: area 2, building 2, floor 2, room 2\r\nSuites: 2\r\n", ui.ReadCard());
-            Assert.Contains("Attributes: 01 02 04 08 10\r\n", ui.ReadCard());
             Assert.Equal(2, ui.Get<NumericUpDown>("numSequenceNO").Value);
             Assert.Equal(1, ui.Get<NumericUpDown>("numExtRoomAmt").Value);
+            ui.Number("numRoomExt", 7);
+            Assert.Null(ui.Click("btnSetGuestCardExtData"));
+            Assert.Null(ui.Click("btnIssueGuestCard"));
+            string card = ui.ReadCard();
+            Assert.Contains("Extra rooms: 2\r\nExtra room 1: area 2, building 2, floor 2, room 2\r\nSuites: 2\r\n", card);
+            Assert.Contains("Attributes: 01 02 04 08 10\r\nExtra room 2: area 2, building 2, floor 2, room 7\r\n", card);
+            ui.Number("numExtRoomAmt", 2);
+            Assert.Null(ui.Click("btnIssueGuestCard"));
+            Assert.DoesNotContain("Extra room 1", ui.ReadCard());
         }
     }
 
@@ -171,7 +177,6 @@ public class CardTests
     {
         using (var ui = Registered(extend1: 2))
         {
-            Assert.Null(ui.Click("btnIssueGuestCard"));
             for (int i = 0; i < 4; i++)
                 Assert.Null(ui.Click("btnSetGuestCardExtData"));
             Assert.Equal(3, ui.Get<NumericUpDown>("numSequenceNO").Value);
@@ -184,13 +189,16 @@ public class CardTests
     {
         using (var ui = Registered())
         {
-            Assert.Null(ui.Click("btnIssueGuestCard"));
             Assert.Null(ui.Click("btnReadRoomStruct"));
+            Assert.Equal("Error Code: 5", ui.Click("btnSetGuestCardExtByName"));
+            Assert.Equal(1, ui.Get<NumericUpDown>("numSequenceNO").Value);
             ui.Get<TextBox>("txtRoomNameExt").Text = "Room 809";
             Assert.Null(ui.Click("btnSetGuestCardExtByName"));
-            Assert.Contains("Extra room 1 name: Room 809\r\n", ui.ReadCard());
             Assert.Equal(2, ui.Get<NumericUpDown>("numSequenceNO").Value);
-            Assert.Equal(1, ui.Get<NumericUpDown>("numExtRoomAmt").Value);
+            ui.Get<TextBox>("txtRoomNameMain").Text = "Suite 808";
+            Assert.Null(ui.Click("btnGuestCardByName"));
+            Assert.Contains("Room name: Suite 808\r\n", ui.ReadCard());
+            Assert.Contains("Extra room 1 name: Room 809\r\n", ui.ReadCard());
         }
     }
 
