@@ -95,14 +95,13 @@ namespace Level35_VS2008_CN
                 {
                     attributeBytes[0] = 0;
                 }
-                // This option works the other way round: checked sends 0 and unchecked sends 2.
                 if (this.chkAirConditionMain.Checked)
                 {
-                    attributeBytes[1] = 0;
+                    attributeBytes[1] = 2;
                 }
                 else
                 {
-                    attributeBytes[1] = 2;
+                    attributeBytes[1] = 0;
                 }
                 if (this.chkCofferMain.Checked)
                 {
@@ -354,11 +353,11 @@ namespace Level35_VS2008_CN
             }
             if (this.chkAirConditionMain.Checked)
             {
-                attributeBytes[1] = 0;
+                attributeBytes[1] = 2;
             }
             else
             {
-                attributeBytes[1] = 2;
+                attributeBytes[1] = 0;
             }
             if (this.chkCofferMain.Checked)
             {
@@ -726,7 +725,7 @@ namespace Level35_VS2008_CN
                 renewDate[i] = Encoding.ASCII.GetBytes(s)[i];
             }
             // Only the first five option bytes are used here, with the same encoding as the main
-            // card, including the reversed value for the second option.
+            // card.
             byte[] attributeBytes = new byte[5];
             if (this.chkDeadboltExt.Checked)
             {
@@ -738,11 +737,11 @@ namespace Level35_VS2008_CN
             }
             if (this.chkAirConditionExt.Checked)
             {
-                attributeBytes[1] = 0;
+                attributeBytes[1] = 2;
             }
             else
             {
-                attributeBytes[1] = 2;
+                attributeBytes[1] = 0;
             }
             if (this.chkCofferExt.Checked)
             {

@@ -61,9 +61,9 @@ public partial class Form1 : Form
             OpPara[0] = 0x00;
 
         if (chkAirConditionExt.Checked == true)
-            OpPara[1] = 0x00;
-        else
             OpPara[1] = 0x02;
+        else
+            OpPara[1] = 0x00;
 
         if (chkCofferExt.Checked == true)
             OpPara[2] = 0x04;

@@ -95,7 +95,7 @@ public class CardTests
         using (var ui = Registered())
         {
             Assert.Null(ui.Click("btnIssueGuestCard"));
-            Assert.Contains("Attributes: 01 00 04 08 10 80 10 00\r\n", ui.ReadCard());
+            Assert.Contains("Attributes: 01 02 04 08 10 80 10 00\r\n", ui.ReadCard());
             foreach (var name in new[] { "chkDeadboltMain", "chkAirConditionMain", "chkCofferMain", "chkPassageModeMain", "chkReplaceStateMain", "chkTimeSetting" })
                 ui.Get<CheckBox>(name).Checked = false;
             ui.Get<RadioButton>("radEnhanced").Checked = true;
@@ -105,7 +105,7 @@ public class CardTests
             ui.Number("numSequenceNO", 3);
             ui.Number("numExtRoomAmt", 2);
             Assert.Null(ui.Click("btnIssueGuestCard"));
-            Assert.Contains("Attributes: 00 02 00 00 00 00 30 80\r\nEnd:", ui.ReadCard());
+            Assert.Contains("Attributes: 00 00 00 00 00 00 30 80\r\nEnd:", ui.ReadCard());
             Assert.Equal(1, ui.Get<NumericUpDown>("numSequenceNO").Value);
             Assert.Equal(0, ui.Get<NumericUpDown>("numExtRoomAmt").Value);
         }
@@ -165,7 +165,7 @@ public class CardTests
             Assert.Null(ui.Click("btnIssueGuestCard"));
             string card = ui.ReadCard();
             Assert.Contains("Extra rooms: 2\r\nExtra room 1: area 2, building 2, floor 2, room 2\r\nSuites: 2\r\n", card);
-            Assert.Contains("Attributes: 01 02 04 08 10\r\nExtra room 2: area 2, building 2, floor 2, room 7\r\n", card);
+            Assert.Contains("Attributes: 01 00 04 08 10\r\nExtra room 2: area 2, building 2, floor 2, room 7\r\n", card);
             ui.Number("numExtRoomAmt", 2);
             Assert.Null(ui.Click("btnIssueGuestCard"));
             Assert.DoesNotContain("Extra room 1", ui.ReadCard());
@@ -197,8 +197,10 @@ public class CardTests
             Assert.Equal(2, ui.Get<NumericUpDown>("numSequenceNO").Value);
             ui.Get<TextBox>("txtRoomNameMain").Text = "Suite 808";
             Assert.Null(ui.Click("btnGuestCardByName"));
-            Assert.Contains("Room name: Suite 808\r\n", ui.ReadCard());
-            Assert.Contains("Extra room 1 name: Room 809\r\n", ui.ReadCard());
+            string card = ui.ReadCard();
+            Assert.Contains("Room name: Suite 808\r\n", card);
+            Assert.Contains("Attributes: 01 02 04 08 10 80 10 00\r\n", card);
+            Assert.Matches(@"Extra room 1 name: Room 809\r\nSuites:[^\r]*\r\nStart: [^\r]*\r\nAttributes: 01 02 04 08 10\r\n", card);
         }
     }
 
