@@ -659,10 +659,11 @@ namespace Level35_VS2008_CN
                         this.cbLiftSector4.Enabled = false;
                         this.cbLiftSector5.Enabled = false;
                         this.cbLiftSector6.Enabled = false;
+                        this.btnSetAuth.Enabled = false;
                         // Once a public-door sector is chosen on lock types 5, 6 or 8, doors 121
                         // to 480 are added after the 1 to 120 put in at initialisation, for 480 in
-                        // all. Running this step a second time would add the same door numbers
-                        // again, but the lists are disabled after success, so it cannot run twice.
+                        // all. The register button is disabled after success, until the encoder
+                        // is released, so the same door numbers are not added twice.
                         if ((this.cbPubDoorSector.SelectedIndex != 0) && ((LockType == 5) || (LockType == 6) || (LockType == 8)))
                         {
                             short lastDoor = 480;

@@ -207,7 +207,8 @@ public partial class Form1 : Form
             btnGuestCardByName.Enabled = false;
             btnSetGuestCardExtByName.Enabled = false;
         }
-        // Once the system is released, the sector and lock-type selectors can be edited again.
+        // Once the system is released, the sector and lock-type selectors and the register button
+        // can be used again.
         cbLockType.Enabled = true;
         cbWorkSector.Enabled = true;
         cbShowSectorMain.Enabled = true;
@@ -219,6 +220,7 @@ public partial class Form1 : Form
         cbLiftSector4.Enabled = true;
         cbLiftSector5.Enabled = true;
         cbLiftSector6.Enabled = true;
+        btnSetAuth.Enabled = true;
     }
 
     private void cbShowSectorMain_SelectedIndexChanged(object sender, EventArgs e)
