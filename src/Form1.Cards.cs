@@ -27,13 +27,13 @@ namespace Level35_VS2008_CN
         private void btnGuestCardByName_Click(object sender, EventArgs e)
         {
             byte[] roomName = new byte[0x1e];
-            byte[] byRoomStructure = new byte[8];
+            byte[] suite = new byte[8];
             // One extra slot holds a trailing 0, which marks the end of the public-door list for
             // the encoder call.
             short[] iPubDoorArray = new short[this.clbPubDoor.CheckedIndices.Count + 1];
-            byte[] byOption = new byte[3];
-            byte[] abyDeadline = new byte[12];
-            byte[] abyRenewDate = new byte[12];
+            byte[] option = new byte[3];
+            byte[] startTime = new byte[12];
+            byte[] endTime = new byte[12];
             byte[] attributeBytes = new byte[8];
             // The room name is sent in a 30-byte buffer filled in the system default code page. A
             // longer name is refused, and a shorter one is padded with zero bytes.
@@ -48,42 +48,42 @@ namespace Level35_VS2008_CN
                 {
                     roomName[i] = Encoding.Default.GetBytes(this.txtRoomNameMain.Text)[i];
                 }
-                for (i = 0; i < byRoomStructure.Length; i++)
+                for (i = 0; i < suite.Length; i++)
                 {
-                    byRoomStructure[i] = (byte) 0;
+                    suite[i] = (byte) 0;
                 }
                 // Each checked suite index sets a flag in an 8-byte array. This relies on the
                 // suite list holding at most 8 items.
                 for (i = 0; i < this.clbSuiteMain.CheckedIndices.Count; i++)
                 {
-                    byRoomStructure[this.clbSuiteMain.CheckedIndices[i]] = (byte) 1;
+                    suite[this.clbSuiteMain.CheckedIndices[i]] = (byte) 1;
                 }
                 i = 0;
-                foreach (object obj2 in this.clbPubDoor.CheckedItems)
+                foreach (object door in this.clbPubDoor.CheckedItems)
                 {
-                    iPubDoorArray[i] = Convert.ToInt16(obj2);
+                    iPubDoorArray[i] = Convert.ToInt16(door);
                     i++;
                 }
                 iPubDoorArray[this.clbPubDoor.CheckedIndices.Count] = (short) 0;
-                byOption[0] = (byte) this.numOption1.Value;
-                byOption[1] = (byte) this.numOption2.Value;
-                byOption[2] = (byte) this.numOption3.Value;
+                option[0] = (byte) this.numOption1.Value;
+                option[1] = (byte) this.numOption2.Value;
+                option[2] = (byte) this.numOption3.Value;
                 // Start time is the date from one picker joined with the time of day from the
                 // other, written as 12 ASCII digits, for example 2024-03-05 14:30 becomes
                 // "202403051430". Only the first 12 bytes are copied, which matches the format's
                 // fixed length.
                 DateTime time = this.datePickerStartMain.Value.Date + this.timePickerStartMain.Value.TimeOfDay;
                 string s = time.ToString("yyyyMMddHHmm");
-                for (i = 0; i < abyDeadline.Length; i++)
+                for (i = 0; i < startTime.Length; i++)
                 {
-                    abyDeadline[i] = Encoding.ASCII.GetBytes(s)[i];
+                    startTime[i] = Encoding.ASCII.GetBytes(s)[i];
                 }
-                // The second time field uses the end pickers from the extension tab.
-                time = this.datePickerEndExt.Value.Date + this.timePickerEndExt.Value.TimeOfDay;
+                // The end time is put together the same way from the two end pickers.
+                time = this.datePickerEndMain.Value.Date + this.timePickerEndMain.Value.TimeOfDay;
                 s = time.ToString("yyyyMMddHHmm");
-                for (i = 0; i < abyRenewDate.Length; i++)
+                for (i = 0; i < endTime.Length; i++)
                 {
-                    abyRenewDate[i] = Encoding.ASCII.GetBytes(s)[i];
+                    endTime[i] = Encoding.ASCII.GetBytes(s)[i];
                 }
                 // Each option has its own byte, holding either 0 or that option's bit value, so
                 // the encoder gets the bits one at a time rather than packed into one byte.
@@ -149,7 +149,7 @@ namespace Level35_VS2008_CN
                 // Arrays go to the encoder by reference to their first element, so each one must
                 // be at least as long as the encoder reads. The last argument is the number of
                 // extra rooms already written for this card.
-                short ErrorCode = LV3_GuestCardByName(ref roomName[0], ref byRoomStructure[0], ref iPubDoorArray[0], ref byOption[0], ref abyDeadline[0], ref abyRenewDate[0], ref attributeBytes[0], (short) this.numExtRoomAmt.Value);
+                short ErrorCode = LV3_GuestCardByName(ref roomName[0], ref suite[0], ref iPubDoorArray[0], ref option[0], ref startTime[0], ref endTime[0], ref attributeBytes[0], (short) this.numExtRoomAmt.Value);
                 if (ErrorCode != 0)
                 {
                     MessageBox.Show("Error Code: " + ErrorCode);
@@ -307,7 +307,7 @@ namespace Level35_VS2008_CN
         {
             // Room address is four bytes: area, building, floor and room. Values from the numeric
             // boxes are cut to a byte.
-            byte[] area = new byte[] { (byte) this.numAreaMain.Value, (byte) this.numBuildingMain.Value, (byte) this.numFloorMain.Value, (byte) this.numRoomMain.Value };
+            byte[] roomAddress = new byte[] { (byte) this.numAreaMain.Value, (byte) this.numBuildingMain.Value, (byte) this.numFloorMain.Value, (byte) this.numRoomMain.Value };
             byte[] suite = new byte[8];
             for (int i = 0; i < suite.Length; i++)
             {
@@ -321,26 +321,26 @@ namespace Level35_VS2008_CN
             // of checked doors.
             short[] iPubDoorArray = new short[this.clbPubDoor.CheckedIndices.Count + 1];
             int index = 0;
-            foreach (object obj2 in this.clbPubDoor.CheckedItems)
+            foreach (object door in this.clbPubDoor.CheckedItems)
             {
-                iPubDoorArray[index] = Convert.ToInt16(obj2);
+                iPubDoorArray[index] = Convert.ToInt16(door);
                 index++;
             }
             iPubDoorArray[this.clbPubDoor.CheckedIndices.Count] = 0;
             byte[] option = new byte[] { (byte) this.numOption1.Value, (byte) this.numOption2.Value, (byte) this.numOption3.Value };
             DateTime time = this.datePickerStartMain.Value.Date + this.timePickerStartMain.Value.TimeOfDay;
             string s = time.ToString("yyyyMMddHHmm");
-            byte[] deadline = new byte[12];
-            for (int i = 0; i < deadline.Length; i++)
+            byte[] startTime = new byte[12];
+            for (int i = 0; i < startTime.Length; i++)
             {
-                deadline[i] = Encoding.ASCII.GetBytes(s)[i];
+                startTime[i] = Encoding.ASCII.GetBytes(s)[i];
             }
-            time = this.datePickerEndExt.Value.Date + this.timePickerEndExt.Value.TimeOfDay;
+            time = this.datePickerEndMain.Value.Date + this.timePickerEndMain.Value.TimeOfDay;
             s = time.ToString("yyyyMMddHHmm");
-            byte[] renewDate = new byte[12];
-            for (int i = 0; i < renewDate.Length; i++)
+            byte[] endTime = new byte[12];
+            for (int i = 0; i < endTime.Length; i++)
             {
-                renewDate[i] = Encoding.ASCII.GetBytes(s)[i];
+                endTime[i] = Encoding.ASCII.GetBytes(s)[i];
             }
             byte[] attributeBytes = new byte[8];
             if (this.chkDeadboltMain.Checked)
@@ -400,7 +400,7 @@ namespace Level35_VS2008_CN
             {
                 attributeBytes[7] = 0;
             }
-            short ErrorCode = LV3_IssueGuestCard(ref area[0], ref suite[0], ref iPubDoorArray[0], ref option[0], ref deadline[0], ref renewDate[0], ref attributeBytes[0], (short) this.numExtRoomAmt.Value);
+            short ErrorCode = LV3_IssueGuestCard(ref roomAddress[0], ref suite[0], ref iPubDoorArray[0], ref option[0], ref startTime[0], ref endTime[0], ref attributeBytes[0], (short) this.numExtRoomAmt.Value);
             if (ErrorCode != 0)
             {
                 MessageBox.Show("Error Code: " + ErrorCode);
@@ -708,7 +708,7 @@ namespace Level35_VS2008_CN
         /// </summary>
         private void btnSetGuestCardExtData_Click(object sender, EventArgs e)
         {
-            byte[] area = new byte[] { (byte) this.numAreaExt.Value, (byte) this.numBuildingExt.Value, (byte) this.numFloorExt.Value, (byte) this.numRoomExt.Value };
+            byte[] roomAddress = new byte[] { (byte) this.numAreaExt.Value, (byte) this.numBuildingExt.Value, (byte) this.numFloorExt.Value, (byte) this.numRoomExt.Value };
             byte[] suite = new byte[8];
             for (int i = 0; i < suite.Length; i++)
             {
@@ -720,10 +720,10 @@ namespace Level35_VS2008_CN
             }
             DateTime time = this.datePickerStartExt.Value.Date + this.timePickerStartExt.Value.TimeOfDay;
             string s = time.ToString("yyyyMMddHHmm");
-            byte[] renewDate = new byte[12];
-            for (int i = 0; i < renewDate.Length; i++)
+            byte[] startTime = new byte[12];
+            for (int i = 0; i < startTime.Length; i++)
             {
-                renewDate[i] = Encoding.ASCII.GetBytes(s)[i];
+                startTime[i] = Encoding.ASCII.GetBytes(s)[i];
             }
             // Only the first five option bytes are used here, with the same encoding as the main
             // card.
@@ -768,7 +768,7 @@ namespace Level35_VS2008_CN
             {
                 attributeBytes[4] = 0;
             }
-            short ErrorCode = LV3_SetGuestCardExtData(ref area[0], ref suite[0], ref renewDate[0], ref attributeBytes[0], (short) this.numSequenceNO.Value);
+            short ErrorCode = LV3_SetGuestCardExtData(ref roomAddress[0], ref suite[0], ref startTime[0], ref attributeBytes[0], (short) this.numSequenceNO.Value);
             if (ErrorCode != 0)
             {
                 MessageBox.Show("Error Code: " + ErrorCode);
@@ -806,8 +806,8 @@ namespace Level35_VS2008_CN
             // The start time is one minute before now, so a card issued right away is already
             // valid. The default end is tomorrow at 13:00.
             this.timePickerStartMain.Value = DateTime.Now.AddMinutes(-1.0);
-            this.datePickerEndExt.Value = DateTime.Today.AddDays(1.0);
-            this.timePickerEndExt.Value = Convert.ToDateTime("13:00:00");
+            this.datePickerEndMain.Value = DateTime.Today.AddDays(1.0);
+            this.timePickerEndMain.Value = Convert.ToDateTime("13:00:00");
             this.datePickerStartExt.Value = DateTime.Today;
             this.timePickerStartExt.Value = DateTime.Now.AddMinutes(-1.0);
         }

@@ -12,7 +12,7 @@ namespace Level35_VS2008_CN
             this.cbLockType = new System.Windows.Forms.ComboBox();
             this.btnInit = new System.Windows.Forms.Button();
             this.panelMain = new System.Windows.Forms.Panel();
-            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.groupBoxLift = new System.Windows.Forms.GroupBox();
             this.label45 = new System.Windows.Forms.Label();
             this.numDeviceNO3 = new System.Windows.Forms.NumericUpDown();
             this.numDeviceNO2 = new System.Windows.Forms.NumericUpDown();
@@ -134,15 +134,15 @@ namespace Level35_VS2008_CN
             this.numOption1 = new System.Windows.Forms.NumericUpDown();
             this.numOption2 = new System.Windows.Forms.NumericUpDown();
             this.numOption3 = new System.Windows.Forms.NumericUpDown();
-            this.label33 = new System.Windows.Forms.Label();
+            this.labelOption = new System.Windows.Forms.Label();
             this.cbOperatingRange = new System.Windows.Forms.ComboBox();
             this.label32 = new System.Windows.Forms.Label();
             this.groupBoxGuestCardType = new System.Windows.Forms.GroupBox();
             this.radEnhanced = new System.Windows.Forms.RadioButton();
             this.radGeneral = new System.Windows.Forms.RadioButton();
-            this.timePickerEndExt = new System.Windows.Forms.DateTimePicker();
+            this.timePickerEndMain = new System.Windows.Forms.DateTimePicker();
             this.timePickerStartMain = new System.Windows.Forms.DateTimePicker();
-            this.datePickerEndExt = new System.Windows.Forms.DateTimePicker();
+            this.datePickerEndMain = new System.Windows.Forms.DateTimePicker();
             this.datePickerStartMain = new System.Windows.Forms.DateTimePicker();
             this.label18 = new System.Windows.Forms.Label();
             this.chkPassageModeMain = new System.Windows.Forms.CheckBox();
@@ -240,7 +240,7 @@ namespace Level35_VS2008_CN
             this.btnCheckIssuer = new System.Windows.Forms.Button();
             this.btnCompareReg = new System.Windows.Forms.Button();
             this.panelMain.SuspendLayout();
-            this.groupBox1.SuspendLayout();
+            this.groupBoxLift.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numDeviceNO3)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numDeviceNO2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numDeviceNO1)).BeginInit();
@@ -402,7 +402,7 @@ namespace Level35_VS2008_CN
             // panelMain
             // 
             this.panelMain.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.panelMain.Controls.Add(this.groupBox1);
+            this.panelMain.Controls.Add(this.groupBoxLift);
             this.panelMain.Controls.Add(this.panelGuestCard);
             this.panelMain.Controls.Add(this.numNewKey4);
             this.panelMain.Controls.Add(this.numNewKey5);
@@ -442,103 +442,103 @@ namespace Level35_VS2008_CN
             this.panelMain.Size = new System.Drawing.Size(947, 562);
             this.panelMain.TabIndex = 9;
             // 
-            // groupBox1
+            // groupBoxLift
             // 
-            this.groupBox1.Controls.Add(this.label45);
-            this.groupBox1.Controls.Add(this.numDeviceNO3);
-            this.groupBox1.Controls.Add(this.numDeviceNO2);
-            this.groupBox1.Controls.Add(this.numDeviceNO1);
-            this.groupBox1.Controls.Add(this.btnLift);
-            this.groupBox1.Controls.Add(this.numLift_20);
-            this.groupBox1.Controls.Add(this.numFloor3_20);
-            this.groupBox1.Controls.Add(this.numFloor2_20);
-            this.groupBox1.Controls.Add(this.numFloor1_20);
-            this.groupBox1.Controls.Add(this.numLift_19);
-            this.groupBox1.Controls.Add(this.numFloor3_19);
-            this.groupBox1.Controls.Add(this.numFloor2_19);
-            this.groupBox1.Controls.Add(this.numFloor1_19);
-            this.groupBox1.Controls.Add(this.numLift_18);
-            this.groupBox1.Controls.Add(this.numFloor3_18);
-            this.groupBox1.Controls.Add(this.numFloor2_18);
-            this.groupBox1.Controls.Add(this.numFloor1_18);
-            this.groupBox1.Controls.Add(this.numLift_17);
-            this.groupBox1.Controls.Add(this.numFloor3_17);
-            this.groupBox1.Controls.Add(this.numFloor2_17);
-            this.groupBox1.Controls.Add(this.numFloor1_17);
-            this.groupBox1.Controls.Add(this.numLift_16);
-            this.groupBox1.Controls.Add(this.numFloor3_16);
-            this.groupBox1.Controls.Add(this.numFloor2_16);
-            this.groupBox1.Controls.Add(this.numFloor1_16);
-            this.groupBox1.Controls.Add(this.numLift_15);
-            this.groupBox1.Controls.Add(this.numFloor3_15);
-            this.groupBox1.Controls.Add(this.numFloor2_15);
-            this.groupBox1.Controls.Add(this.numFloor1_15);
-            this.groupBox1.Controls.Add(this.numLift_14);
-            this.groupBox1.Controls.Add(this.numFloor3_14);
-            this.groupBox1.Controls.Add(this.numFloor2_14);
-            this.groupBox1.Controls.Add(this.numFloor1_14);
-            this.groupBox1.Controls.Add(this.numLift_13);
-            this.groupBox1.Controls.Add(this.numFloor3_13);
-            this.groupBox1.Controls.Add(this.numFloor2_13);
-            this.groupBox1.Controls.Add(this.numFloor1_13);
-            this.groupBox1.Controls.Add(this.numLift_12);
-            this.groupBox1.Controls.Add(this.numFloor3_12);
-            this.groupBox1.Controls.Add(this.numFloor2_12);
-            this.groupBox1.Controls.Add(this.numFloor1_12);
-            this.groupBox1.Controls.Add(this.numLift_11);
-            this.groupBox1.Controls.Add(this.numFloor3_11);
-            this.groupBox1.Controls.Add(this.numFloor2_11);
-            this.groupBox1.Controls.Add(this.numFloor1_11);
-            this.groupBox1.Controls.Add(this.numLift_10);
-            this.groupBox1.Controls.Add(this.numFloor3_10);
-            this.groupBox1.Controls.Add(this.numFloor2_10);
-            this.groupBox1.Controls.Add(this.numFloor1_10);
-            this.groupBox1.Controls.Add(this.numLift_9);
-            this.groupBox1.Controls.Add(this.numFloor3_9);
-            this.groupBox1.Controls.Add(this.numFloor2_9);
-            this.groupBox1.Controls.Add(this.numFloor1_9);
-            this.groupBox1.Controls.Add(this.numLift_8);
-            this.groupBox1.Controls.Add(this.numFloor3_8);
-            this.groupBox1.Controls.Add(this.numFloor2_8);
-            this.groupBox1.Controls.Add(this.numFloor1_8);
-            this.groupBox1.Controls.Add(this.numLift_7);
-            this.groupBox1.Controls.Add(this.numFloor3_7);
-            this.groupBox1.Controls.Add(this.numFloor2_7);
-            this.groupBox1.Controls.Add(this.numFloor1_7);
-            this.groupBox1.Controls.Add(this.numLift_6);
-            this.groupBox1.Controls.Add(this.numFloor3_6);
-            this.groupBox1.Controls.Add(this.numFloor2_6);
-            this.groupBox1.Controls.Add(this.numFloor1_6);
-            this.groupBox1.Controls.Add(this.numLift_5);
-            this.groupBox1.Controls.Add(this.numFloor3_5);
-            this.groupBox1.Controls.Add(this.numFloor2_5);
-            this.groupBox1.Controls.Add(this.numFloor1_5);
-            this.groupBox1.Controls.Add(this.numLift_4);
-            this.groupBox1.Controls.Add(this.numFloor3_4);
-            this.groupBox1.Controls.Add(this.numFloor2_4);
-            this.groupBox1.Controls.Add(this.numFloor1_4);
-            this.groupBox1.Controls.Add(this.numLift_3);
-            this.groupBox1.Controls.Add(this.numFloor3_3);
-            this.groupBox1.Controls.Add(this.numFloor2_3);
-            this.groupBox1.Controls.Add(this.numFloor1_3);
-            this.groupBox1.Controls.Add(this.numLift_2);
-            this.groupBox1.Controls.Add(this.numFloor3_2);
-            this.groupBox1.Controls.Add(this.numFloor2_2);
-            this.groupBox1.Controls.Add(this.numFloor1_2);
-            this.groupBox1.Controls.Add(this.label44);
-            this.groupBox1.Controls.Add(this.label43);
-            this.groupBox1.Controls.Add(this.label42);
-            this.groupBox1.Controls.Add(this.label41);
-            this.groupBox1.Controls.Add(this.numLift_1);
-            this.groupBox1.Controls.Add(this.numFloor3_1);
-            this.groupBox1.Controls.Add(this.numFloor2_1);
-            this.groupBox1.Controls.Add(this.numFloor1_1);
-            this.groupBox1.Location = new System.Drawing.Point(694, 3);
-            this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(251, 539);
-            this.groupBox1.TabIndex = 83;
-            this.groupBox1.TabStop = false;
-            this.groupBox1.Text = "电梯控制器参数附表";
+            this.groupBoxLift.Controls.Add(this.label45);
+            this.groupBoxLift.Controls.Add(this.numDeviceNO3);
+            this.groupBoxLift.Controls.Add(this.numDeviceNO2);
+            this.groupBoxLift.Controls.Add(this.numDeviceNO1);
+            this.groupBoxLift.Controls.Add(this.btnLift);
+            this.groupBoxLift.Controls.Add(this.numLift_20);
+            this.groupBoxLift.Controls.Add(this.numFloor3_20);
+            this.groupBoxLift.Controls.Add(this.numFloor2_20);
+            this.groupBoxLift.Controls.Add(this.numFloor1_20);
+            this.groupBoxLift.Controls.Add(this.numLift_19);
+            this.groupBoxLift.Controls.Add(this.numFloor3_19);
+            this.groupBoxLift.Controls.Add(this.numFloor2_19);
+            this.groupBoxLift.Controls.Add(this.numFloor1_19);
+            this.groupBoxLift.Controls.Add(this.numLift_18);
+            this.groupBoxLift.Controls.Add(this.numFloor3_18);
+            this.groupBoxLift.Controls.Add(this.numFloor2_18);
+            this.groupBoxLift.Controls.Add(this.numFloor1_18);
+            this.groupBoxLift.Controls.Add(this.numLift_17);
+            this.groupBoxLift.Controls.Add(this.numFloor3_17);
+            this.groupBoxLift.Controls.Add(this.numFloor2_17);
+            this.groupBoxLift.Controls.Add(this.numFloor1_17);
+            this.groupBoxLift.Controls.Add(this.numLift_16);
+            this.groupBoxLift.Controls.Add(this.numFloor3_16);
+            this.groupBoxLift.Controls.Add(this.numFloor2_16);
+            this.groupBoxLift.Controls.Add(this.numFloor1_16);
+            this.groupBoxLift.Controls.Add(this.numLift_15);
+            this.groupBoxLift.Controls.Add(this.numFloor3_15);
+            this.groupBoxLift.Controls.Add(this.numFloor2_15);
+            this.groupBoxLift.Controls.Add(this.numFloor1_15);
+            this.groupBoxLift.Controls.Add(this.numLift_14);
+            this.groupBoxLift.Controls.Add(this.numFloor3_14);
+            this.groupBoxLift.Controls.Add(this.numFloor2_14);
+            this.groupBoxLift.Controls.Add(this.numFloor1_14);
+            this.groupBoxLift.Controls.Add(this.numLift_13);
+            this.groupBoxLift.Controls.Add(this.numFloor3_13);
+            this.groupBoxLift.Controls.Add(this.numFloor2_13);
+            this.groupBoxLift.Controls.Add(this.numFloor1_13);
+            this.groupBoxLift.Controls.Add(this.numLift_12);
+            this.groupBoxLift.Controls.Add(this.numFloor3_12);
+            this.groupBoxLift.Controls.Add(this.numFloor2_12);
+            this.groupBoxLift.Controls.Add(this.numFloor1_12);
+            this.groupBoxLift.Controls.Add(this.numLift_11);
+            this.groupBoxLift.Controls.Add(this.numFloor3_11);
+            this.groupBoxLift.Controls.Add(this.numFloor2_11);
+            this.groupBoxLift.Controls.Add(this.numFloor1_11);
+            this.groupBoxLift.Controls.Add(this.numLift_10);
+            this.groupBoxLift.Controls.Add(this.numFloor3_10);
+            this.groupBoxLift.Controls.Add(this.numFloor2_10);
+            this.groupBoxLift.Controls.Add(this.numFloor1_10);
+            this.groupBoxLift.Controls.Add(this.numLift_9);
+            this.groupBoxLift.Controls.Add(this.numFloor3_9);
+            this.groupBoxLift.Controls.Add(this.numFloor2_9);
+            this.groupBoxLift.Controls.Add(this.numFloor1_9);
+            this.groupBoxLift.Controls.Add(this.numLift_8);
+            this.groupBoxLift.Controls.Add(this.numFloor3_8);
+            this.groupBoxLift.Controls.Add(this.numFloor2_8);
+            this.groupBoxLift.Controls.Add(this.numFloor1_8);
+            this.groupBoxLift.Controls.Add(this.numLift_7);
+            this.groupBoxLift.Controls.Add(this.numFloor3_7);
+            this.groupBoxLift.Controls.Add(this.numFloor2_7);
+            this.groupBoxLift.Controls.Add(this.numFloor1_7);
+            this.groupBoxLift.Controls.Add(this.numLift_6);
+            this.groupBoxLift.Controls.Add(this.numFloor3_6);
+            this.groupBoxLift.Controls.Add(this.numFloor2_6);
+            this.groupBoxLift.Controls.Add(this.numFloor1_6);
+            this.groupBoxLift.Controls.Add(this.numLift_5);
+            this.groupBoxLift.Controls.Add(this.numFloor3_5);
+            this.groupBoxLift.Controls.Add(this.numFloor2_5);
+            this.groupBoxLift.Controls.Add(this.numFloor1_5);
+            this.groupBoxLift.Controls.Add(this.numLift_4);
+            this.groupBoxLift.Controls.Add(this.numFloor3_4);
+            this.groupBoxLift.Controls.Add(this.numFloor2_4);
+            this.groupBoxLift.Controls.Add(this.numFloor1_4);
+            this.groupBoxLift.Controls.Add(this.numLift_3);
+            this.groupBoxLift.Controls.Add(this.numFloor3_3);
+            this.groupBoxLift.Controls.Add(this.numFloor2_3);
+            this.groupBoxLift.Controls.Add(this.numFloor1_3);
+            this.groupBoxLift.Controls.Add(this.numLift_2);
+            this.groupBoxLift.Controls.Add(this.numFloor3_2);
+            this.groupBoxLift.Controls.Add(this.numFloor2_2);
+            this.groupBoxLift.Controls.Add(this.numFloor1_2);
+            this.groupBoxLift.Controls.Add(this.label44);
+            this.groupBoxLift.Controls.Add(this.label43);
+            this.groupBoxLift.Controls.Add(this.label42);
+            this.groupBoxLift.Controls.Add(this.label41);
+            this.groupBoxLift.Controls.Add(this.numLift_1);
+            this.groupBoxLift.Controls.Add(this.numFloor3_1);
+            this.groupBoxLift.Controls.Add(this.numFloor2_1);
+            this.groupBoxLift.Controls.Add(this.numFloor1_1);
+            this.groupBoxLift.Location = new System.Drawing.Point(694, 3);
+            this.groupBoxLift.Name = "groupBoxLift";
+            this.groupBoxLift.Size = new System.Drawing.Size(251, 539);
+            this.groupBoxLift.TabIndex = 83;
+            this.groupBoxLift.TabStop = false;
+            this.groupBoxLift.Text = "电梯控制器参数附表";
             // 
             // label45
             // 
@@ -592,7 +592,7 @@ namespace Level35_VS2008_CN
             this.btnLift.TabIndex = 151;
             this.btnLift.Text = "设置电梯数据";
             this.btnLift.UseVisualStyleBackColor = true;
-            this.btnLift.Click += new System.EventHandler(this.button1_Click);
+            this.btnLift.Click += new System.EventHandler(this.btnLift_Click);
             // 
             // numLift_20
             // 
@@ -1937,9 +1937,9 @@ namespace Level35_VS2008_CN
             this.groupBoxMainRoom.Controls.Add(this.chkTimeSetting);
             this.groupBoxMainRoom.Controls.Add(this.groupBoxEnhanced);
             this.groupBoxMainRoom.Controls.Add(this.groupBoxGuestCardType);
-            this.groupBoxMainRoom.Controls.Add(this.timePickerEndExt);
+            this.groupBoxMainRoom.Controls.Add(this.timePickerEndMain);
             this.groupBoxMainRoom.Controls.Add(this.timePickerStartMain);
-            this.groupBoxMainRoom.Controls.Add(this.datePickerEndExt);
+            this.groupBoxMainRoom.Controls.Add(this.datePickerEndMain);
             this.groupBoxMainRoom.Controls.Add(this.datePickerStartMain);
             this.groupBoxMainRoom.Controls.Add(this.label18);
             this.groupBoxMainRoom.Controls.Add(this.chkPassageModeMain);
@@ -1988,7 +1988,7 @@ namespace Level35_VS2008_CN
             this.groupBoxEnhanced.Controls.Add(this.numOption1);
             this.groupBoxEnhanced.Controls.Add(this.numOption2);
             this.groupBoxEnhanced.Controls.Add(this.numOption3);
-            this.groupBoxEnhanced.Controls.Add(this.label33);
+            this.groupBoxEnhanced.Controls.Add(this.labelOption);
             this.groupBoxEnhanced.Controls.Add(this.cbOperatingRange);
             this.groupBoxEnhanced.Controls.Add(this.label32);
             this.groupBoxEnhanced.Location = new System.Drawing.Point(224, 154);
@@ -2034,14 +2034,14 @@ namespace Level35_VS2008_CN
             this.numOption3.Size = new System.Drawing.Size(45, 20);
             this.numOption3.TabIndex = 62;
             // 
-            // label33
+            // labelOption
             // 
-            this.label33.Location = new System.Drawing.Point(205, 20);
-            this.label33.Name = "label33";
-            this.label33.Size = new System.Drawing.Size(53, 13);
-            this.label33.TabIndex = 2;
-            this.label33.Text = "选项号：";
-            this.label33.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.labelOption.Location = new System.Drawing.Point(205, 20);
+            this.labelOption.Name = "labelOption";
+            this.labelOption.Size = new System.Drawing.Size(53, 13);
+            this.labelOption.TabIndex = 2;
+            this.labelOption.Text = "选项号：";
+            this.labelOption.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // cbOperatingRange
             // 
@@ -2101,15 +2101,15 @@ namespace Level35_VS2008_CN
             this.radGeneral.Text = "常规格式";
             this.radGeneral.UseVisualStyleBackColor = true;
             // 
-            // timePickerEndExt
+            // timePickerEndMain
             // 
-            this.timePickerEndExt.CustomFormat = "HH:mm:ss";
-            this.timePickerEndExt.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.timePickerEndExt.Location = new System.Drawing.Point(322, 116);
-            this.timePickerEndExt.Name = "timePickerEndExt";
-            this.timePickerEndExt.ShowUpDown = true;
-            this.timePickerEndExt.Size = new System.Drawing.Size(82, 20);
-            this.timePickerEndExt.TabIndex = 68;
+            this.timePickerEndMain.CustomFormat = "HH:mm:ss";
+            this.timePickerEndMain.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.timePickerEndMain.Location = new System.Drawing.Point(322, 116);
+            this.timePickerEndMain.Name = "timePickerEndMain";
+            this.timePickerEndMain.ShowUpDown = true;
+            this.timePickerEndMain.Size = new System.Drawing.Size(82, 20);
+            this.timePickerEndMain.TabIndex = 68;
             // 
             // timePickerStartMain
             // 
@@ -2121,14 +2121,14 @@ namespace Level35_VS2008_CN
             this.timePickerStartMain.Size = new System.Drawing.Size(82, 20);
             this.timePickerStartMain.TabIndex = 67;
             // 
-            // datePickerEndExt
+            // datePickerEndMain
             // 
-            this.datePickerEndExt.CustomFormat = "yyyy-MM-dd";
-            this.datePickerEndExt.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.datePickerEndExt.Location = new System.Drawing.Point(224, 116);
-            this.datePickerEndExt.Name = "datePickerEndExt";
-            this.datePickerEndExt.Size = new System.Drawing.Size(92, 20);
-            this.datePickerEndExt.TabIndex = 66;
+            this.datePickerEndMain.CustomFormat = "yyyy-MM-dd";
+            this.datePickerEndMain.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.datePickerEndMain.Location = new System.Drawing.Point(224, 116);
+            this.datePickerEndMain.Name = "datePickerEndMain";
+            this.datePickerEndMain.Size = new System.Drawing.Size(92, 20);
+            this.datePickerEndMain.TabIndex = 66;
             // 
             // datePickerStartMain
             // 
@@ -3290,7 +3290,7 @@ namespace Level35_VS2008_CN
             this.Load += new System.EventHandler(this.Form1_Load);
             this.panelMain.ResumeLayout(false);
             this.panelMain.PerformLayout();
-            this.groupBox1.ResumeLayout(false);
+            this.groupBoxLift.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.numDeviceNO3)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numDeviceNO2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numDeviceNO1)).EndInit();

@@ -290,7 +290,7 @@ public partial class Form1 : Form
 
     private void cbOperatingRange_SelectedIndexChanged(object sender, EventArgs e)
     {
-        label33.Text = cbOperatingRange.SelectedItem.ToString() + ": ";
+        labelOption.Text = cbOperatingRange.SelectedItem.ToString() + ": ";
     }
 
     private void radEnhanced_CheckedChanged(object sender, EventArgs e)
@@ -345,7 +345,7 @@ public partial class Form1 : Form
             MessageBox.Show("Same");
     }
 
-    private void button1_Click(object sender, EventArgs e)
+    private void btnLift_Click(object sender, EventArgs e)
     {
         Int16 iResult;
         byte[] FloorData = new byte[80];

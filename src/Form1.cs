@@ -98,7 +98,7 @@ namespace Level35_VS2008_CN
 
         //17数据读卡
         [DllImport("LevelLock.dll")]
-        private static extern short LV3_ReadData(ref byte ReaadData, ref byte ReaadKey, short SectorToRead);
+        private static extern short LV3_ReadData(ref byte ReadData, ref byte ReadKey, short SectorToRead);
         
         //18蜂鸣
         [DllImport("LevelLock.dll")]
@@ -238,15 +238,15 @@ namespace Level35_VS2008_CN
 			private System.Windows.Forms.NumericUpDown numOption1;
 			private System.Windows.Forms.NumericUpDown numOption2;
 			private System.Windows.Forms.NumericUpDown numOption3;
-			private System.Windows.Forms.Label label33;
+			private System.Windows.Forms.Label labelOption;
 			private System.Windows.Forms.ComboBox cbOperatingRange;
 			private System.Windows.Forms.Label label32;
 			private System.Windows.Forms.GroupBox groupBoxGuestCardType;
 			private System.Windows.Forms.RadioButton radEnhanced;
 			private System.Windows.Forms.RadioButton radGeneral;
-			private System.Windows.Forms.DateTimePicker timePickerEndExt;
+			private System.Windows.Forms.DateTimePicker timePickerEndMain;
 			private System.Windows.Forms.DateTimePicker timePickerStartMain;
-			private System.Windows.Forms.DateTimePicker datePickerEndExt;
+			private System.Windows.Forms.DateTimePicker datePickerEndMain;
 			private System.Windows.Forms.DateTimePicker datePickerStartMain;
 			private System.Windows.Forms.Label label18;
 			private System.Windows.Forms.CheckBox chkPassageModeMain;
@@ -294,7 +294,7 @@ namespace Level35_VS2008_CN
 			private System.Windows.Forms.Label label38;
 			private System.Windows.Forms.Label label39;
 			private System.Windows.Forms.Label label40;
-			private System.Windows.Forms.GroupBox groupBox1;
+			private System.Windows.Forms.GroupBox groupBoxLift;
 			private System.Windows.Forms.Label label41;
 			/// <summary>
 			/// The lift table has twenty rows, each a lift number and three floor values. Rows are

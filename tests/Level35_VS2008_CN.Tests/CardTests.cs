@@ -101,7 +101,7 @@ public class CardTests
             ui.Get<RadioButton>("radEnhanced").Checked = true;
             Assert.True(ui.Get<GroupBox>("groupBoxEnhanced").Enabled);
             ui.Get<ComboBox>("cbOperatingRange").SelectedIndex = 2;
-            Assert.Equal("楼层: ", ui.Get<Label>("label33").Text);
+            Assert.Equal("楼层: ", ui.Get<Label>("labelOption").Text);
             ui.Number("numSequenceNO", 3);
             ui.Number("numExtRoomAmt", 2);
             Assert.Null(ui.Click("btnIssueGuestCard"));

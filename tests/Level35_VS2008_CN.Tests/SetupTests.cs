@@ -14,8 +14,8 @@ public class SetupTests
             Assert.False(ui.Get<GroupBox>("groupBoxInit").Enabled);
             Assert.False(ui.Get<Panel>("panelMain").Enabled);
             Assert.InRange(DateTime.Now - ui.Get<DateTimePicker>("timePickerStartMain").Value, TimeSpan.FromSeconds(50), TimeSpan.FromSeconds(70));
-            Assert.Equal(DateTime.Today.AddDays(1), ui.Get<DateTimePicker>("datePickerEndExt").Value.Date);
-            Assert.Equal(new TimeSpan(13, 0, 0), ui.Get<DateTimePicker>("timePickerEndExt").Value.TimeOfDay);
+            Assert.Equal(DateTime.Today.AddDays(1), ui.Get<DateTimePicker>("datePickerEndMain").Value.Date);
+            Assert.Equal(new TimeSpan(13, 0, 0), ui.Get<DateTimePicker>("timePickerEndMain").Value.TimeOfDay);
         }
     }
 
