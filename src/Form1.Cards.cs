@@ -26,7 +26,7 @@ namespace Level35_VS2008_CN
 
         private void btnGuestCardByName_Click(object sender, EventArgs e)
         {
-            byte[] roomName = new byte[0x1e];
+            byte[] roomName = new byte[30];
             byte[] suite = new byte[8];
             // One extra slot holds a trailing 0, which marks the end of the public-door list for
             // the encoder call.
@@ -37,7 +37,7 @@ namespace Level35_VS2008_CN
             byte[] attributeBytes = new byte[8];
             // The room name is sent in a 30-byte buffer filled in the system default code page. A
             // longer name is refused, and a shorter one is padded with zero bytes.
-            if (Encoding.Default.GetBytes(this.txtRoomNameMain.Text).Length > 30)
+            if (Encoding.Default.GetBytes(this.txtRoomNameMain.Text).Length > roomName.Length)
             {
                 MessageBox.Show("房间名过长!");
             }
@@ -50,13 +50,13 @@ namespace Level35_VS2008_CN
                 }
                 for (i = 0; i < suite.Length; i++)
                 {
-                    suite[i] = (byte) 0;
+                    suite[i] = 0;
                 }
                 // Each checked suite index sets a flag in an 8-byte array. This relies on the
                 // suite list holding at most 8 items.
                 for (i = 0; i < this.clbSuiteMain.CheckedIndices.Count; i++)
                 {
-                    suite[this.clbSuiteMain.CheckedIndices[i]] = (byte) 1;
+                    suite[this.clbSuiteMain.CheckedIndices[i]] = 1;
                 }
                 i = 0;
                 foreach (object door in this.clbPubDoor.CheckedItems)
@@ -64,7 +64,7 @@ namespace Level35_VS2008_CN
                     iPubDoorArray[i] = Convert.ToInt16(door);
                     i++;
                 }
-                iPubDoorArray[this.clbPubDoor.CheckedIndices.Count] = (short) 0;
+                iPubDoorArray[this.clbPubDoor.CheckedIndices.Count] = 0;
                 option[0] = (byte) this.numOption1.Value;
                 option[1] = (byte) this.numOption2.Value;
                 option[2] = (byte) this.numOption3.Value;
@@ -183,7 +183,6 @@ namespace Level35_VS2008_CN
             {
                 this.groupBoxInit.Enabled = true;
                 this.cbLockType.Enabled = false;
-                maxSector = 0;
                 // Types 4, 7 and 9 only have sectors 0 to 1, so the sector layout and the raw
                 // read/write/key controls are turned off. The other types reach sectors 15, 39 or
                 // 4.
@@ -418,7 +417,7 @@ namespace Level35_VS2008_CN
         {
             // 5000-byte receive buffer. The whole buffer is decoded, so any unused zero bytes end
             // up as NUL characters in the text box.
-            byte[] cardInfo = new byte[0x1388];
+            byte[] cardInfo = new byte[5000];
             byte writeFlag = 0;
             short ErrorCode = LV3_ReadCardInfo(1, ref writeFlag, ref cardInfo[0]);
             if (ErrorCode != 0)
@@ -428,8 +427,7 @@ namespace Level35_VS2008_CN
             else
             {
                 LV3_BeepOk();
-                string str = Encoding.Default.GetString(cardInfo);
-                this.txtCardInfo.Text = str;
+                this.txtCardInfo.Text = Encoding.Default.GetString(cardInfo);
             }
         }
 
@@ -445,8 +443,7 @@ namespace Level35_VS2008_CN
             else
             {
                 LV3_BeepOk();
-                string str = "卡号: " + Encoding.Default.GetString(cardID);
-                MessageBox.Show(str);
+                MessageBox.Show("卡号: " + Encoding.Default.GetString(cardID));
             }
         }
 
@@ -488,13 +485,13 @@ namespace Level35_VS2008_CN
 
         private void btnSetAuth_Click(object sender, EventArgs e)
         {
-            byte[] regCode = new byte[0x10];
+            byte[] regCode = new byte[16];
             short LockType = (short) (this.cbLockType.SelectedIndex + 4);
             string txt = this.txtRegCode1.Text + this.txtRegCode2.Text + this.txtRegCode3.Text + this.txtRegCode4.Text;
             // The four text boxes together must give exactly 16 ASCII bytes, for example four
             // groups of 4 characters. Any other total, including an empty box, stops here before
             // any sector check.
-            if (Encoding.ASCII.GetBytes(txt).Length != 0x10)
+            if (Encoding.ASCII.GetBytes(txt).Length != regCode.Length)
             {
                 MessageBox.Show("注册码格式错误");
             }
@@ -666,8 +663,7 @@ namespace Level35_VS2008_CN
                         // is released, so the same door numbers are not added twice.
                         if ((this.cbPubDoorSector.SelectedIndex != 0) && ((LockType == 5) || (LockType == 6) || (LockType == 8)))
                         {
-                            short lastDoor = 480;
-                            for (short door = 121; door <= lastDoor; door++)
+                            for (short door = 121; door <= 480; door++)
                             {
                                 this.clbPubDoor.Items.Add(door);
                             }

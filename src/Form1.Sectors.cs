@@ -17,12 +17,10 @@ public partial class Form1 : Form
         byte[] OpPara = new byte[5];
         Int16 iResult;
         int i;
-        bool pass = true;
 
         // The length check counts bytes in the system ANSI code page, not characters, so a
         // multibyte character counts more than once toward the 30-byte limit.
-        pass = (System.Text.Encoding.Default.GetBytes(this.txtRoomNameExt.Text).Length <= 30);
-        if (pass == false)
+        if (System.Text.Encoding.Default.GetBytes(this.txtRoomNameExt.Text).Length > RoomName.Length)
         {
             MessageBox.Show("房间名过长!");
             return;
@@ -111,7 +109,7 @@ public partial class Form1 : Form
         strData = this.txtWriteData.Text;
         // The limit of 48 bytes is measured in the ANSI code page; shorter data leaves the
         // remaining bytes of WriteData at zero.
-        if (System.Text.Encoding.Default.GetBytes(strData).Length > 48)
+        if (System.Text.Encoding.Default.GetBytes(strData).Length > WriteData.Length)
         {
             MessageBox.Show("写入数据过长!");
             return;
@@ -320,7 +318,7 @@ public partial class Form1 : Form
         strRegCode = txtRegCode1.Text + txtRegCode2.Text + txtRegCode3.Text + txtRegCode4.Text;
         // The four registration fields together must encode to exactly 16 ASCII bytes; characters
         // outside ASCII each encode as a single '?' byte.
-        if (System.Text.Encoding.ASCII.GetBytes(strRegCode).Length != 16)
+        if (System.Text.Encoding.ASCII.GetBytes(strRegCode).Length != OldRegCode.Length)
         {
             MessageBox.Show("注册码格式错误");
             return;

@@ -1,8 +1,5 @@
-using System.ComponentModel;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
-using System.Drawing.Printing;
-using Level35_VS2008_CN;
 
 namespace Level35_VS2008_CN
 {
