@@ -476,13 +476,15 @@ namespace Level35_VS2008_CN
             }
             else
             {
-                // Registration and sector layout step. Sector 0 is offered as "unused" in every
-                // layout list except the work and write/read lists, so a value of 0 means that
-                // area is not used and is left out of the clash checks below.
                 LV3_BeepOk();
             }
         }
 
+        /// <summary>
+        /// Registration and sector layout step. Sector 0 is offered as "unused" in every
+        /// layout list except the work and write/read lists, so a value of 0 means that
+        /// area is not used and is left out of the clash checks below.
+        /// </summary>
         private void btnSetAuth_Click(object sender, EventArgs e)
         {
             byte[] regCode = new byte[16];

@@ -29,6 +29,13 @@ namespace Level35_VS2008_CN
 
         //系统方法
 		#region LV3-TimeOut 功能接口--方法定义
+		// Every entry point here is bound by name on its first call, so a missing LevelLock.dll or
+		// export shows up only then, as DllNotFoundException or EntryPointNotFoundException. Each
+		// returns a short status code instead of throwing, so the caller has to check it. A ref
+		// byte parameter passes a pointer to one array element with no length, and the native code
+		// reads or writes onward from it. Callers must pass the first element of a buffer that is
+		// already large enough.
+
 		//01初始化
         [DllImport("LevelLock.dll")]
 		private static extern short LV3_InitializeSystem(short LockType);
@@ -101,14 +108,6 @@ namespace Level35_VS2008_CN
         [DllImport("LevelLock.dll")]
         private static extern short LV3_BeepOk();
 
-        /// <summary>
-        /// Every entry point here is bound by name on its first call, so a missing LevelLock.dll or
-        /// export shows up only then, as DllNotFoundException or EntryPointNotFoundException. Each
-        /// returns a short status code instead of throwing, so the caller has to check it. A ref
-        /// byte parameter passes a pointer to one array element with no length, and the native code
-        /// reads or writes onward from it. Callers must pass the first element of a buffer that is
-        /// already large enough.
-        /// </summary>
         [DllImport("LevelLock.dll")]
         private static extern short LV3_BeepFailure();
 
@@ -142,10 +141,6 @@ namespace Level35_VS2008_CN
 			private System.Windows.Forms.Label label12;
 			private System.Windows.Forms.GroupBox groupBoxInit;
 			private System.Windows.Forms.Button btnSetAuth;
-			/// <summary>
-			/// The four registration-code boxes are declared from 4 down to 1. Field declaration
-			/// order has no effect on layout or on the order of any bytes taken from them.
-			/// </summary>
 			private System.Windows.Forms.TextBox txtRegCode4;
 			private System.Windows.Forms.TextBox txtRegCode3;
 			private System.Windows.Forms.TextBox txtRegCode2;
@@ -178,8 +173,7 @@ namespace Level35_VS2008_CN
 			private System.Windows.Forms.Button btnCheckIssuer;
 			private System.Windows.Forms.Button btnCompareReg;
 			/// <summary>
-			/// Each key is entered as six values, one per box. The declaration order 4, 5, 6, 1, 2,
-			/// 3 has no meaning, and byte order comes only from the code that reads them.
+			/// Each key is entered as six values, one per box.
 			/// </summary>
 			private System.Windows.Forms.NumericUpDown numWriteReadKey4;
 			private System.Windows.Forms.NumericUpDown numWriteReadKey5;
@@ -294,9 +288,7 @@ namespace Level35_VS2008_CN
 			private System.Windows.Forms.GroupBox groupBoxLift;
 			private System.Windows.Forms.Label label41;
 			/// <summary>
-			/// The lift table has twenty rows, each a lift number and three floor values. Rows are
-			/// declared as 1 and then 20 down to 2. Their order in the buffer given to
-			/// LV3_SetLift_FloorData comes from the reading code, not from declaration.
+			/// The lift table has twenty rows, each a lift number and three floor values.
 			/// </summary>
 			private System.Windows.Forms.NumericUpDown numLift_1;
 			private System.Windows.Forms.NumericUpDown numFloor3_1;
@@ -384,8 +376,8 @@ namespace Level35_VS2008_CN
 			private System.Windows.Forms.Button btnLift;
 			private System.Windows.Forms.Label label45;
 			/// <summary>
-			/// The device number is entered as three values, declared from 3 down to 1.
-			/// LV3_SetLift_FloorData takes it as a byte buffer, so each value has to fit in a byte.
+			/// The device number is entered as three values. LV3_SetLift_FloorData takes it as a
+			/// byte buffer, so each value has to fit in a byte.
 			/// </summary>
 			private System.Windows.Forms.NumericUpDown numDeviceNO3;
 			private System.Windows.Forms.NumericUpDown numDeviceNO2;
